@@ -1,0 +1,17 @@
+using System.ServiceProcess;
+using xGCGjcSbYjYsrluA5x;
+
+namespace Torlalor.LicenseConfigurationTool.Service
+{
+    /// <summary>
+    /// The service that Main hands to ServiceBase.Run, named as ProjectInstaller installs it.
+    /// </summary>
+    public class LCTService : ServiceBase
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public LCTService()
+        {
+            ServiceName = ResourceLookup.b4FuounMP(402);
+        }
+    }
+}
