@@ -2,12 +2,12 @@
 // as text, so every id names something distinct and non-empty.
 using System.Globalization;
 
-namespace xGCGjcSbYjYsrluA5x
+namespace ServiceHost.Resources
 {
     internal static class ResourceLookup
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static string b4FuounMP(int id)
+        internal static string GetString(int id)
         {
             return id.ToString(CultureInfo.InvariantCulture);
         }

@@ -1,5 +1,5 @@
 using System.ServiceProcess;
-using xGCGjcSbYjYsrluA5x;
+using ServiceHost.Resources;
 
 namespace Torlalor.LicenseConfigurationTool.Service
 {
@@ -11,7 +11,7 @@ namespace Torlalor.LicenseConfigurationTool.Service
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public LCTService()
         {
-            ServiceName = ResourceLookup.b4FuounMP(402);
+            ServiceName = ResourceLookup.GetString(402);
         }
     }
 }

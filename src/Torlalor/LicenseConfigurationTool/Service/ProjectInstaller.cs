@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Configuration.Install;
 using System.ServiceProcess;
-using xGCGjcSbYjYsrluA5x;
+using ServiceHost.Resources;
 
 namespace Torlalor.LicenseConfigurationTool.Service
 {
@@ -37,9 +37,9 @@ namespace Torlalor.LicenseConfigurationTool.Service
             serviceProcessInstaller.Account = ServiceAccount.LocalSystem;
             serviceProcessInstaller.Password = null;
             serviceProcessInstaller.Username = null;
-            serviceInstaller.Description = ResourceLookup.b4FuounMP(3692);
-            serviceInstaller.DisplayName = ResourceLookup.b4FuounMP(3692);
-            serviceInstaller.ServiceName = ResourceLookup.b4FuounMP(402);
+            serviceInstaller.Description = ResourceLookup.GetString(3692);
+            serviceInstaller.DisplayName = ResourceLookup.GetString(3692);
+            serviceInstaller.ServiceName = ResourceLookup.GetString(402);
             serviceInstaller.StartType = ServiceStartMode.Automatic;
             Installers.AddRange(new Installer[]
             {
