@@ -3,7 +3,7 @@ using System.ServiceProcess;
 
 namespace ServiceHost.Launch
 {
-    abstract class Program
+    static class Program
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void Main()

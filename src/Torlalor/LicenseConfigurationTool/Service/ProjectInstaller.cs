@@ -47,7 +47,6 @@ namespace Torlalor.LicenseConfigurationTool.Service
             });
         }
 
-        // Fields
         private IContainer components;
         /// <summary>
         /// Process installer must precede the service installer, which relies on it for the
